@@ -1,0 +1,8 @@
+namespace RenleVia
+{
+    public partial class mainForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+    }
+}
