@@ -96,6 +96,8 @@ def main():
     reader = socket.create_connection(("127.0.0.1", port))
     stream = reader.makefile("rb")
     while True:
+        # The driver writes the length and the message apart: an early ACK keeps it from waiting.
+        reader.setsockopt(socket.IPPROTO_TCP, socket.TCP_QUICKACK, 1)
         head = stream.read(2)
         if len(head) < 2:
             return

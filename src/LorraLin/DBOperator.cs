@@ -710,7 +710,7 @@ namespace LorraLin
                         {
                             while (r.Read())
                             {
-                                int id = (int)r["id"];
+                                int id = Convert.ToInt32(r["id"]);
                                 sonuc.Add(id, r);
                             }
                         }

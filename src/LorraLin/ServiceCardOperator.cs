@@ -18,8 +18,9 @@ namespace LorraLin
     /// <summary>
     /// The card reader and the MIFARE Classic 4K card in it, reached through PC/SC. The card's
     /// sector keys are worked out from the licence's activation code; a blank card has the
-    /// transport key. The reader and the card are watched on a background thread, so the events
-    /// arrive off the UI thread.
+    /// transport key. The reader and the card are watched on a background thread; the events are
+    /// raised on the thread that called listen, where there is a message loop, since Mono's
+    /// windows cannot be changed from another thread.
     /// </summary>
     public class ServiceCardOperator
     {
@@ -122,6 +123,7 @@ namespace LorraLin
         public event EventHandler CardRemoved;
 
         private IntPtr context;
+        private SynchronizationContext events;
         private IntPtr card;
         private IntPtr protocol;
 
@@ -143,6 +145,7 @@ namespace LorraLin
         /// </summary>
         public void listen()
         {
+            events = SynchronizationContext.Current;
             SCardEstablishContext((IntPtr)SCARD_SCOPE_SYSTEM, IntPtr.Zero, IntPtr.Zero, out context);
         }
 
@@ -174,12 +177,12 @@ namespace LorraLin
                 if (readerName != null)
                 {
                     readerName = null;
-                    TerminalLost?.Invoke(this, EventArgs.Empty);
+                    raise(TerminalLost);
                 }
                 if (reader != null)
                 {
                     readerName = reader;
-                    TerminalFound?.Invoke(this, EventArgs.Empty);
+                    raise(TerminalFound);
                 }
             }
             if (readerName == null) return;
@@ -194,8 +197,15 @@ namespace LorraLin
             {
                 isConnected = true;
                 readCard();
-                CardInserted?.Invoke(this, EventArgs.Empty);
+                raise(CardInserted);
             }
+        }
+
+        private void raise(EventHandler handler)
+        {
+            if (handler == null) return;
+            if (events == null) handler(this, EventArgs.Empty);
+            else events.Send(_ => handler(this, EventArgs.Empty), null);
         }
 
         // The first reader's name, or null when there is none or the service is not reached; then
@@ -220,7 +230,7 @@ namespace LorraLin
             isConnected = false;
             cardId = "";
             paramList = new Dictionary<string, string>();
-            CardRemoved?.Invoke(this, EventArgs.Empty);
+            raise(CardRemoved);
         }
 
         #region Card commands

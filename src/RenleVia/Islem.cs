@@ -32,7 +32,8 @@ namespace RenleVia
 
         /// <summary>
         /// With lisans, the PC id (read-only), activation code and licence key boxes and the
-        /// activate button; otherwise only the message and the OK button.
+        /// activate button; otherwise only the message and the OK button. The last answer is
+        /// cleared, which Mono's ShowDialog does not do.
         /// </summary>
         public void setMesaj(string mesaj, bool lisans, string pcId, string aktivasyon, string anahtar)
         {
@@ -42,6 +43,7 @@ namespace RenleVia
             txtPcId.Text = pcId;
             txtAktivasyon.Text = aktivasyon;
             txtLisans.Text = anahtar;
+            DialogResult = DialogResult.None;
         }
 
         /// <summary>
@@ -58,6 +60,19 @@ namespace RenleVia
             }
             else
                 lblMesaj.Text = sonuc;
+        }
+
+        /// <summary>
+        /// mainForm hides this dialog from its worker thread too, and while it is modal. Under
+        /// Mono a window is only changed on its own thread, and a modal dialog that is hidden
+        /// leaves its owner disabled, so the change is handed to the dialog's thread and a modal
+        /// dialog is closed as Cancel instead, which is what hiding it means.
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            if (InvokeRequired) Invoke((Action)(() => SetVisibleCore(value)));
+            else if (!value && Modal && DialogResult == DialogResult.None) DialogResult = DialogResult.Cancel;
+            else base.SetVisibleCore(value);
         }
 
         private void btnTamam_Click(object sender, EventArgs e)

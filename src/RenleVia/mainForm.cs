@@ -369,6 +369,12 @@ namespace RenleVia
                             "İkinci kutucuğa girilen saat, ilk kutucuğa girilenden büyük olmalıdır...");
                     }
 
+                    // Check Web Siteleri
+                    else if (checkWebSites() != "")
+                    {
+                        msg = checkWebSites();
+                    }
+
                     // Do write data
                     else if (co.writeUserData_MF4_Education())
                     {
@@ -400,7 +406,7 @@ namespace RenleVia
         /// <summary>
         /// Checks only the TextBoxes whose names start with "kWeb". With temizle set they are
         /// cleared instead of checked. The message holds only the last bad box, identified by the
-        /// fifth character of its name, for example "0" for "kWeb07".
+        /// two digits of its name, for example "07" for "kWeb07".
         /// </summary>
         private string checkWebSites(bool temizle = false)
         {
@@ -426,7 +432,7 @@ namespace RenleVia
 
                 if (gelenkutu.Text != "" && !isValidUrl(gelenkutu.Text))
                 {
-                    msg = ("İşlem gerçekleşmedi: [" + gelenkutu.Name.Substring(4, 1) + "] Web sitesi kutucuğuna yazdığınız adres geçerli değil! ");
+                    msg = ("İşlem gerçekleşmedi: [" + gelenkutu.Name.Substring(4, 2) + "] Web sitesi kutucuğuna yazdığınız adres geçerli değil! ");
                 }
             }
             return msg;
@@ -658,7 +664,7 @@ namespace RenleVia
             }
             else if (showMsg != "")
             {
-                frmIslem.setMesaj(dialogMsg, false, "", "", "");
+                frmIslem.setMesaj(showMsg, false, "", "", "");
                 frmIslem.StartPosition = FormStartPosition.CenterParent;
                 frmIslem.Show();
             }
