@@ -86,6 +86,93 @@ namespace Tests
             Assert.Equal("Kayıt işlemi başarıyla tamamlandı!", press("btnKartYaz"));
         }
 
+        [Theory]
+        [InlineData("kAdSoyad", "a", "İşlem gerçekleşmedi: Ad ve Soyad en az 2 karakter girilmelidir...")]
+        [InlineData("kDepartman", "a", "İşlem gerçekleşmedi: Departman belirtiniz (en az 3 karakter)...")]
+        [InlineData("kTc", "12345678901", "İşlem gerçekleşmedi: Tc Kimlik No geçersiz, kontrol ediniz...")]
+        [InlineData("kEpost", "ali@", "İşlem gerçekleşmedi: E-Posta adresini kontrol ediniz...")]
+        [InlineData("kTel", "555", "İşlem gerçekleşmedi: Tel No alanını kontrol ediniz... ")]
+        [InlineData("kPwd2", "999", "İşlem gerçekleşmedi: Şifreleri kontrol ediniz, iki kutucuğa da aynı şifreyi yazınız...")]
+        [InlineData("kSaat2", "0700", "İşlem gerçekleşmedi: Saat aralığını doğru girdiğinizden emin olunuz...\nİkinci kutucuğa girilen saat, ilk kutucuğa girilenden büyük olmalıdır...")]
+        [InlineData("kWeb07", "bir site", "İşlem gerçekleşmedi: [07] Web sitesi kutucuğuna yazdığınız adres geçerli değil! ")]
+        public void KaydetWritesNothingWhileAFieldIsWrong(string box, string value, string message)
+        {
+            using (var card = new Card())
+            {
+                insert(card);
+                byte[] blank = card.Memory();
+                type("kAdSoyad", "ali veli");
+                type("kDepartman", "sanat");
+                type("kTc", "12345678950");
+                type("kEpost", "ali@okul.com");
+                type("kTel", "5551234567");
+                type("kPwd1", "1234");
+                type("kPwd2", "1234");
+                type("kSaat1", "0800");
+                type("kSaat2", "1700");
+                type("kWeb01", "okul.com");
+                type(box, value);
+                Assert.Equal(message, press("btnKartYaz"));
+                Assert.Equal(blank, card.Memory());
+                remove(card);
+            }
+        }
+
+        [Fact]
+        public void FieldsAreNormalisedAsTyped()
+        {
+            type("kAdSoyad", "ali veli");
+            type("kDepartman", "sanat");
+            type("kUnvan", "müdür yardımcısı");
+            type("kEpost", "Öğretmen Şule@Okul.com");
+            Assert.Equal("Ali Veli", text("kAdSoyad"));
+            Assert.Equal("SANAT", text("kDepartman"));
+            Assert.Equal("Müdür Yardımcısı", text("kUnvan"));
+            Assert.Equal("ogretmen_sule@okul.com", h.Co.paramList["kEpost"]);
+        }
+
+        [Fact]
+        public void PcBoxesTakeDigitsAndSingleCommas()
+        {
+            bool refused(char key)
+            {
+                var e = new KeyPressEventArgs(key);
+                Harness.Run(() => h.Call("Pcs_KeyPress", h.Control<TextBox>("kPcs02"), e));
+                return e.Handled;
+            }
+            Assert.True(refused('a'));
+            Assert.True(refused(' '));
+            Assert.False(refused('7'));
+            Assert.False(refused(','));
+            Assert.False(refused('\b'));
+            type("kPcs02", "12,,34");
+            Assert.Equal("12,34", text("kPcs02"));
+            Assert.Equal("12,34", h.Co.paramList["kPcs02"]);
+        }
+
+        [Fact]
+        public void MasterAndAuthorisedExcludeEachOther()
+        {
+            Harness.Run(() => h.Control<CheckBox>("chkAllPc").Checked = true);
+            Assert.Equal("1", h.Co.paramList["kYetkili"]);
+            Assert.True(h.Control<Label>("lblBuBil").Visible);
+
+            type("kSaat1", "0800");
+            Harness.Run(() => h.Control<CheckBox>("chkMaster").Checked = true);
+            Assert.Equal("1", h.Co.paramList["kYonetici"]);
+            Assert.Equal("0", h.Co.paramList["kYetkili"]);
+            Assert.False(h.Control<CheckBox>("chkAllPc").Checked);
+            Assert.False(h.Control<GroupBox>("grpAllPc").Enabled);
+            Assert.False(h.Control<MaskedTextBox>("kSaat1").Enabled);
+            Assert.Equal("", text("kSaat1").Replace(":", "").Trim());
+
+            Harness.Run(() => h.Control<CheckBox>("chkMaster").Checked = false);
+            Assert.Equal("0", h.Co.paramList["kYonetici"]);
+            Assert.True(h.Control<GroupBox>("grpAllPc").Enabled);
+            Assert.True(h.Control<MaskedTextBox>("kSaat1").Enabled);
+            Assert.False(h.Control<Label>("lblBuBil").Visible);
+        }
+
         [Fact]
         public void InsertedCardIsReadAndAWriteIsReadBack()
         {
