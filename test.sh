@@ -3,7 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
-packages="mono-complete xvfb xauth pcscd vsmartcard-vpcd python3 gcc"
+packages="mono-complete xvfb xauth pcscd vsmartcard-vpcd gcc procps"
 if ! dpkg -s $packages >/dev/null 2>&1; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends $packages
