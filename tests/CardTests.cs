@@ -78,7 +78,7 @@ namespace Tests
 
         private void save()
         {
-            type("kAdSoyad", "ali veli");
+            type("kAdSoyad", "ayşe yılmaz");
             type("kDepartman", "sanat");
             type("kPcs01", h.Co.UID + ",7");
             type("kPwd1", "1234");
@@ -186,7 +186,7 @@ namespace Tests
                 remove(card);
                 Assert.Equal("", text("kAdSoyad"));
                 insert(card);
-                Assert.Equal("Ali Veli", text("kAdSoyad"));
+                Assert.Equal("Ayşe Yılmaz", text("kAdSoyad"));
                 Assert.Equal("SANAT", text("kDepartman"));
                 Assert.Equal(h.Co.UID + ",7", text("kPcs01"));
                 Assert.Equal("1234", text("kPwd1"));
@@ -204,7 +204,7 @@ namespace Tests
                 Assert.Equal("Kullanıcıya tanımlı bilgisayar bilgileri ve giriş şifreleri sıfırlandı!", press("btnYetki"));
                 remove(card);
                 insert(card);
-                Assert.Equal("Ali Veli", text("kAdSoyad"));
+                Assert.Equal("Ayşe Yılmaz", text("kAdSoyad"));
                 Assert.Equal("", text("kPcs01"));
                 Assert.Equal("", text("kPwd1"));
                 Assert.False(h.Control<Label>("lblBuBil").Visible);
@@ -245,14 +245,14 @@ namespace Tests
                 write(first);
                 Assert.StartsWith("Yazılacak kartı takınız.", press("btnKartKopyala"));
                 remove(first);
-                Assert.Equal("Ali Veli", text("kAdSoyad"));
+                Assert.Equal("Ayşe Yılmaz", text("kAdSoyad"));
 
                 second.Insert();
                 Harness.Wait(() => h.Co.isConnected && !h.Form.isCopied);
                 Assert.Equal("Kayıt işlemi başarıyla tamamlandı!", press("btnKartYaz"));
                 remove(second);
                 insert(second);
-                Assert.Equal("Ali Veli", text("kAdSoyad"));
+                Assert.Equal("Ayşe Yılmaz", text("kAdSoyad"));
                 Assert.Equal(h.Co.UID + ",7", text("kPcs01"));
                 remove(second);
             }
