@@ -141,7 +141,7 @@ namespace LorraLin
         }
 
         /// <summary>
-        /// Opens the PC/SC context and watches the reader and the card from then on.
+        /// Opens the PC/SC context; the events are raised on the calling thread's message loop.
         /// </summary>
         public void listen()
         {
