@@ -65,9 +65,10 @@ namespace Tests
         public void UserLogsAreWrittenReadAndCleared()
         {
             var db = reader();
+            Assert.True(db.clearLogs());
             Assert.True(db.writeLog("C1", "Ali Veli", "SANAT", "1", "giriş", "01.01.2027"));
             Assert.True(db.writeLog("C2", "Ayşe", "FEN", "0", "giriş", "02.01.2027"));
-            Assert.Equal(2, db.readLogs().Count);
+            Assert.Equal(new[] { "Ali Veli", "Ayşe" }, db.readLogs().Values.Select(row => row["ad"].ToString()));
             Assert.True(db.clearLogs());
             Assert.Empty(db.readLogs());
         }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Management;
 using System.Data.SQLite;
 
@@ -132,7 +133,11 @@ namespace LorraLin
 
         private int checkDataBaseVersion()
         {
-            int dbv = 0;
+            // Its own connection, so the one prepareDb has open is not replaced and left open.
+            SQLiteConnection conn;
+            // With no licence row, or when the version can't be read, the tables are taken as
+            // current, so prepareDb drops none of them.
+            int dbv = dbVer;
             if (!File.Exists(dbPath))
             {
                 SQLiteConnection.CreateFile(dbPath);
@@ -158,9 +163,10 @@ namespace LorraLin
                     conn.Close();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                dbv = 0;
+                conn.Close();
+                dbv = dbVer;
             }
             Console.WriteLine("checkDataBaseVersion()->Current: " + dbVer + ", Existing: " + dbv+","+isWriter);
 
@@ -180,44 +186,46 @@ namespace LorraLin
 
             try
             {
-                SQLiteCommand sqlcmd = new SQLiteCommand(conn);
-                conn.Open();
-                if (dbVer > checkDataBaseVersion())
+                using (SQLiteCommand sqlcmd = new SQLiteCommand(conn))
                 {
-                    sqlcmd.CommandText = "drop table if exists tbl_licanse";
+                    conn.Open();
+                    if (dbVer > checkDataBaseVersion())
+                    {
+                        sqlcmd.CommandText = "drop table if exists tbl_licanse";
+                        sqlcmd.ExecuteNonQuery();
+                        sqlcmd.CommandText = "drop table if exists tbl_cardlog_writer";
+                        sqlcmd.ExecuteNonQuery();
+                        sqlcmd.CommandText = "drop table if exists tbl_userlog";
+                        sqlcmd.ExecuteNonQuery();
+                        sqlcmd.CommandText = "drop table if exists tbl_userfiles";
+                        sqlcmd.ExecuteNonQuery();
+                        sqlcmd.CommandText = "drop table if exists tbl_usermailsettings";
+                        sqlcmd.ExecuteNonQuery();
+                        sqlcmd.CommandText = "drop table if exists tbl_systemsettings";
+                        sqlcmd.ExecuteNonQuery();
+                    }
+                    sqlcmd.CommandText = createLicanseTableQuery;
                     sqlcmd.ExecuteNonQuery();
-                    sqlcmd.CommandText = "drop table if exists tbl_cardlog_writer";
+                    sqlcmd.CommandText = createCardTableWriterQuery;
                     sqlcmd.ExecuteNonQuery();
-                    sqlcmd.CommandText = "drop table if exists tbl_userlog";
-                    sqlcmd.ExecuteNonQuery();
-                    sqlcmd.CommandText = "drop table if exists tbl_userfiles";
-                    sqlcmd.ExecuteNonQuery();
-                    sqlcmd.CommandText = "drop table if exists tbl_usermailsettings";
-                    sqlcmd.ExecuteNonQuery();
-                    sqlcmd.CommandText = "drop table if exists tbl_systemsettings";
-                    sqlcmd.ExecuteNonQuery();
-                }
-                sqlcmd.CommandText = createLicanseTableQuery;
-                sqlcmd.ExecuteNonQuery();
-                sqlcmd.CommandText = createCardTableWriterQuery;
-                sqlcmd.ExecuteNonQuery();
-                if (workingMode == WORKING_MODE_READER)
-                {
-                    sqlcmd.CommandText = createCardLogQuery;
-                    sqlcmd.ExecuteNonQuery();
-                    sqlcmd.CommandText = createUserFilesQuery;
-                    sqlcmd.ExecuteNonQuery();
-                    sqlcmd.CommandText = createUserMailSettingsQuery;
-                    sqlcmd.ExecuteNonQuery();
-                    sqlcmd.CommandText = createNewSystemSettingsQuery;
-                    sqlcmd.ExecuteNonQuery();
-                }
+                    if (workingMode == WORKING_MODE_READER)
+                    {
+                        sqlcmd.CommandText = createCardLogQuery;
+                        sqlcmd.ExecuteNonQuery();
+                        sqlcmd.CommandText = createUserFilesQuery;
+                        sqlcmd.ExecuteNonQuery();
+                        sqlcmd.CommandText = createUserMailSettingsQuery;
+                        sqlcmd.ExecuteNonQuery();
+                        sqlcmd.CommandText = createNewSystemSettingsQuery;
+                        sqlcmd.ExecuteNonQuery();
+                    }
 
-                conn.Close();
+                    conn.Close();
+                }
             }
             catch (Exception ex)
             {
-                Console.WriteLine(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
+                File.AppendAllText(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
             }
         }
 
@@ -380,22 +388,25 @@ namespace LorraLin
                 }
                 else
                     conn = new SQLiteConnection("Data Source=" + dbPath + ";Version=3;Password=" + dbPass + ";");
-                SQLiteCommand sqlcmd = new SQLiteCommand(conn);
-                string sql = "INSERT OR REPLACE INTO tbl_usermailsettings (card_id, host, port, user, pass) VALUES (@card_id,@host,@port,@user,@pass)";
-                conn.Open();
-                sqlcmd.CommandText = sql;
-                sqlcmd.Parameters.AddWithValue("@card_id", card_id);
-                sqlcmd.Parameters.AddWithValue("@host", host);
-                sqlcmd.Parameters.AddWithValue("@port", port);
-                sqlcmd.Parameters.AddWithValue("@user", user);
-                sqlcmd.Parameters.AddWithValue("@pass", pass);
-                sqlcmd.ExecuteNonQuery();
-                conn.Close();
-                return true;
+                using (SQLiteCommand sqlcmd = new SQLiteCommand(conn))
+                {
+                    string sql = "INSERT OR REPLACE INTO tbl_usermailsettings (card_id, host, port, user, pass) VALUES (@card_id,@host,@port,@user,@pass)";
+                    conn.Open();
+                    sqlcmd.CommandText = sql;
+                    sqlcmd.Parameters.AddWithValue("@card_id", card_id);
+                    sqlcmd.Parameters.AddWithValue("@host", host);
+                    sqlcmd.Parameters.AddWithValue("@port", port);
+                    sqlcmd.Parameters.AddWithValue("@user", user);
+                    sqlcmd.Parameters.AddWithValue("@pass", pass);
+                    sqlcmd.ExecuteNonQuery();
+                    conn.Close();
+                    return true;
+                }
             }
             catch(Exception ex)
             {
-                Console.WriteLine(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
+                conn.Close();
+                File.AppendAllText(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
             }
             return false;
         }
@@ -412,40 +423,43 @@ namespace LorraLin
                 }
                 else
                     conn = new SQLiteConnection("Data Source=" + dbPath + ";Version=3;Password=" + dbPass + ";");
-                SQLiteCommand sqlcmd = new SQLiteCommand(conn);
-                string sql = "INSERT OR REPLACE INTO tbl_systemsettings (cid, lockwin, logoff, reboot, shutdown, ses, olay, rl1_name, rl1_sure, rl2_name, rl2_sure, rl3_name, rl3_sure, rl4_name, rl4_sure, mail_start_notify,mail_shutdown_notify,use_remote_conn,remote_by_card,remote_ip,remote_user,remote_pass,use_proxy,proxy_web,close_remote_conn,send_event_logs,clear_event_logs,control_panel_permission,mail) VALUES (" +
-                    cihazId.ToString() + ",@lockwin,@logoff,@reboot,@shutdown," +
-                    ses + "," + olay + ",@rl1_name,@rl1_sure,@rl2_name,@rl2_sure," +
-                    "@rl3_name,@rl3_sure,@rl4_name,@rl4_sure," + mail_start_notify + "," +
-                    mail_shutdown_notify + "," + use_remote_conn + "," + remote_by_card + ",@remote_ip,@remote_user,@remote_pass," +
-                    use_proxy + ",@proxy_web," + close_remote_conn + "," + send_event_logs + "," + clear_event_logs + "," + control_panel_permission + ",@mail" +
-                    ")";
-                conn.Open();
-                sqlcmd.CommandText = sql;
-                sqlcmd.Parameters.AddWithValue("@lockwin", lockwin);
-                sqlcmd.Parameters.AddWithValue("@logoff", longoff);
-                sqlcmd.Parameters.AddWithValue("@reboot", reboot);
-                sqlcmd.Parameters.AddWithValue("@shutdown", shutdown);
-                sqlcmd.Parameters.AddWithValue("@rl1_name", rl1_name);
-                sqlcmd.Parameters.AddWithValue("@rl1_sure", rl1_sure);
-                sqlcmd.Parameters.AddWithValue("@rl2_name", rl2_name);
-                sqlcmd.Parameters.AddWithValue("@rl2_sure", rl2_sure);
-                sqlcmd.Parameters.AddWithValue("@rl3_name", rl3_name);
-                sqlcmd.Parameters.AddWithValue("@rl3_sure", rl3_sure);
-                sqlcmd.Parameters.AddWithValue("@rl4_name", rl4_name);
-                sqlcmd.Parameters.AddWithValue("@rl4_sure", rl4_sure);
-                sqlcmd.Parameters.AddWithValue("@remote_ip", remote_ip);
-                sqlcmd.Parameters.AddWithValue("@remote_user", remote_user);
-                sqlcmd.Parameters.AddWithValue("@remote_pass", remote_pass);
-                sqlcmd.Parameters.AddWithValue("@proxy_web", proxy_web);
-                sqlcmd.Parameters.AddWithValue("@mail", mail);
-                sqlcmd.ExecuteNonQuery();
-                conn.Close();
-                return true;
+                using (SQLiteCommand sqlcmd = new SQLiteCommand(conn))
+                {
+                    string sql = "INSERT OR REPLACE INTO tbl_systemsettings (cid, lockwin, logoff, reboot, shutdown, ses, olay, rl1_name, rl1_sure, rl2_name, rl2_sure, rl3_name, rl3_sure, rl4_name, rl4_sure, mail_start_notify,mail_shutdown_notify,use_remote_conn,remote_by_card,remote_ip,remote_user,remote_pass,use_proxy,proxy_web,close_remote_conn,send_event_logs,clear_event_logs,control_panel_permission,mail) VALUES (" +
+                        cihazId.ToString() + ",@lockwin,@logoff,@reboot,@shutdown," +
+                        ses + "," + olay + ",@rl1_name,@rl1_sure,@rl2_name,@rl2_sure," +
+                        "@rl3_name,@rl3_sure,@rl4_name,@rl4_sure," + mail_start_notify + "," +
+                        mail_shutdown_notify + "," + use_remote_conn + "," + remote_by_card + ",@remote_ip,@remote_user,@remote_pass," +
+                        use_proxy + ",@proxy_web," + close_remote_conn + "," + send_event_logs + "," + clear_event_logs + "," + control_panel_permission + ",@mail" +
+                        ")";
+                    conn.Open();
+                    sqlcmd.CommandText = sql;
+                    sqlcmd.Parameters.AddWithValue("@lockwin", lockwin);
+                    sqlcmd.Parameters.AddWithValue("@logoff", longoff);
+                    sqlcmd.Parameters.AddWithValue("@reboot", reboot);
+                    sqlcmd.Parameters.AddWithValue("@shutdown", shutdown);
+                    sqlcmd.Parameters.AddWithValue("@rl1_name", rl1_name);
+                    sqlcmd.Parameters.AddWithValue("@rl1_sure", rl1_sure);
+                    sqlcmd.Parameters.AddWithValue("@rl2_name", rl2_name);
+                    sqlcmd.Parameters.AddWithValue("@rl2_sure", rl2_sure);
+                    sqlcmd.Parameters.AddWithValue("@rl3_name", rl3_name);
+                    sqlcmd.Parameters.AddWithValue("@rl3_sure", rl3_sure);
+                    sqlcmd.Parameters.AddWithValue("@rl4_name", rl4_name);
+                    sqlcmd.Parameters.AddWithValue("@rl4_sure", rl4_sure);
+                    sqlcmd.Parameters.AddWithValue("@remote_ip", remote_ip);
+                    sqlcmd.Parameters.AddWithValue("@remote_user", remote_user);
+                    sqlcmd.Parameters.AddWithValue("@remote_pass", remote_pass);
+                    sqlcmd.Parameters.AddWithValue("@proxy_web", proxy_web);
+                    sqlcmd.Parameters.AddWithValue("@mail", mail);
+                    sqlcmd.ExecuteNonQuery();
+                    conn.Close();
+                    return true;
+                }
             }
             catch (Exception ex)
             {
-                Console.WriteLine(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
+                conn.Close();
+                File.AppendAllText(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
             }
             return false;
         }
@@ -506,7 +520,7 @@ namespace LorraLin
                         }
                         catch (Exception ex)
                         {
-                            Console.WriteLine(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
+                            File.AppendAllText(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
                         }
                     }
                     conn.Close();
@@ -514,7 +528,7 @@ namespace LorraLin
             }
             catch (Exception ex)
             {
-                Console.WriteLine(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
+                File.AppendAllText(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
             }
         }
 
@@ -551,17 +565,17 @@ namespace LorraLin
                                 
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
-                            
+                            File.AppendAllText(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
                         }
                     }
                     conn.Close();
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                
+                File.AppendAllText(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
             }
         }
 
@@ -595,7 +609,8 @@ namespace LorraLin
             }
             catch (Exception ex)
             {
-                Console.WriteLine(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
+                conn.Close();
+                File.AppendAllText(appFolder + "\\Errors.log", DateTime.Now.ToString() + ", " + ex.Message + "\r\n");
             }
             return (false);
         }
@@ -682,12 +697,13 @@ namespace LorraLin
             }
             catch
             {
+                conn.Close();
                 return (false);
             }
         }
-        public Dictionary<int, SQLiteDataReader> readLogs()
+        public Dictionary<int, DbDataRecord> readLogs()
         {
-            Dictionary<int, SQLiteDataReader> sonuc = new Dictionary<int, SQLiteDataReader>();
+            Dictionary<int, DbDataRecord> sonuc = new Dictionary<int, DbDataRecord>();
 
             if (!File.Exists(dbPath))
             {
@@ -708,10 +724,12 @@ namespace LorraLin
                     {
                         try
                         {
-                            while (r.Read())
+                            // Each row is kept as a copy of its values, since the reader is closed
+                            // on return.
+                            foreach (DbDataRecord row in r)
                             {
-                                int id = Convert.ToInt32(r["id"]);
-                                sonuc.Add(id, r);
+                                int id = Convert.ToInt32(row["id"]);
+                                sonuc.Add(id, row);
                             }
                         }
                         catch
@@ -786,6 +804,7 @@ namespace LorraLin
             }
             catch
             {
+                conn.Close();
             }
             return (false);
         }
