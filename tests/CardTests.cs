@@ -90,6 +90,7 @@ namespace Tests
         [InlineData("kAdSoyad", "a", "İşlem gerçekleşmedi: Ad ve Soyad en az 2 karakter girilmelidir...")]
         [InlineData("kDepartman", "a", "İşlem gerçekleşmedi: Departman belirtiniz (en az 3 karakter)...")]
         [InlineData("kTc", "12345678901", "İşlem gerçekleşmedi: Tc Kimlik No geçersiz, kontrol ediniz...")]
+        [InlineData("kTc", "12345 78901", "İşlem gerçekleşmedi: Input string was not in a correct format.")]
         [InlineData("kEpost", "ali@", "İşlem gerçekleşmedi: E-Posta adresini kontrol ediniz...")]
         [InlineData("kTel", "555", "İşlem gerçekleşmedi: Tel No alanını kontrol ediniz... ")]
         [InlineData("kPwd2", "999", "İşlem gerçekleşmedi: Şifreleri kontrol ediniz, iki kutucuğa da aynı şifreyi yazınız...")]

@@ -25,6 +25,8 @@ namespace RenleVia
 
         // Add System Font to Use
         private PrivateFontCollection fonts;
+        private IntPtr pointer1;
+        private IntPtr pointer2;
         private Font myFontCenturyGothic_10;
         private Font myFontCenturyGothic_12;
         private Font myFontCenturyGothic_8;
@@ -162,12 +164,15 @@ namespace RenleVia
         }
 
         /// <summary>
-        /// Runs after every job, including a write or a permission wipe, and always sets the same
-        /// "read complete" status text.
+        /// Runs after every job. A job that threw shows its error; otherwise the status text is the
+        /// same "read complete", after a write or a permission wipe too.
         /// </summary>
         private void BgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Invoke((Action)(() => lblSonuc.Text = "Kart bilgileri tamamen okundu..."));
+            if (e.Error != null)
+                alert("Hata: İşlem esnasında hata oluştu...", "İşlem gerçekleşmedi: " + e.Error.Message);
+            else
+                Invoke((Action)(() => lblSonuc.Text = "Kart bilgileri tamamen okundu..."));
         }
 
         /// <summary>
@@ -272,27 +277,26 @@ namespace RenleVia
         /// <summary>
         /// Each embedded font is registered twice: with the private GDI+ collection, which the Font
         /// objects above use, and with GDI through AddFontMemResourceEx. The count returned through
-        /// dummy1 and dummy2 is not used.
+        /// dummy1 and dummy2 is not used. The collection reads the fonts' memory for as long as it
+        /// lives, so the memory is freed in Dispose, after the collection.
         /// </summary>
         private void loadFonts()
         {
             byte[] fontArray1 = LorraLinEducationWriter.Properties.Resources.RenleVia_CenturyGothic;
-            IntPtr pointer1 = Marshal.AllocCoTaskMem(fontArray1.Length);
+            pointer1 = Marshal.AllocCoTaskMem(fontArray1.Length);
             Marshal.Copy(fontArray1, 0, pointer1, fontArray1.Length);
 
             uint dummy1 = 0;
             fonts.AddMemoryFont(pointer1, LorraLinEducationWriter.Properties.Resources.RenleVia_CenturyGothic.Length);
             AddFontMemResourceEx(pointer1, (uint)LorraLinEducationWriter.Properties.Resources.RenleVia_CenturyGothic.Length, IntPtr.Zero, ref dummy1);
-            Marshal.FreeCoTaskMem(pointer1);
 
             byte[] fontArray2 = LorraLinEducationWriter.Properties.Resources.RenleVia_Century751;
-            IntPtr pointer2 = Marshal.AllocCoTaskMem(fontArray2.Length);
+            pointer2 = Marshal.AllocCoTaskMem(fontArray2.Length);
             Marshal.Copy(fontArray2, 0, pointer2, fontArray2.Length);
 
             uint dummy2 = 0;
             fonts.AddMemoryFont(pointer2, LorraLinEducationWriter.Properties.Resources.RenleVia_Century751.Length);
             AddFontMemResourceEx(pointer2, (uint)LorraLinEducationWriter.Properties.Resources.RenleVia_Century751.Length, IntPtr.Zero, ref dummy2);
-            Marshal.FreeCoTaskMem(pointer2);
         }
 
         public void setConnectionText(string st)
@@ -1083,6 +1087,12 @@ namespace RenleVia
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing && fonts != null)
+            {
+                fonts.Dispose();
+                Marshal.FreeCoTaskMem(pointer1);
+                Marshal.FreeCoTaskMem(pointer2);
+            }
         }
 
         private void InitializeComponent()
