@@ -251,7 +251,7 @@ namespace RenleVia
             {
                 if (bgWorker.IsBusy) bgWorker.CancelAsync(); else
                 {
-                    bgWorker.RunWorkerAsync((object)"kartOku");
+                    bgWorker.RunWorkerAsync("kartOku");
                 }
             }
             this.BringToFront();
@@ -404,7 +404,7 @@ namespace RenleVia
         {
             // Pressing the button while a job runs asks that job to cancel and does not start the
             // write. The operator has to press again.
-            if (bgWorker.IsBusy) bgWorker.CancelAsync(); else bgWorker.RunWorkerAsync((object)"kartYaz");
+            if (bgWorker.IsBusy) bgWorker.CancelAsync(); else bgWorker.RunWorkerAsync("kartYaz");
         }
 
         /// <summary>
@@ -755,8 +755,8 @@ namespace RenleVia
         /// </summary>
         private void btnYetki_Click(object sender, EventArgs e)
         {
-            if (!bgWorker.IsBusy) bgWorker.RunWorkerAsync((object)"yetkiSil");
-            if (!bgWorker.IsBusy) bgWorker.RunWorkerAsync((object)"kartOku");
+            if (!bgWorker.IsBusy) bgWorker.RunWorkerAsync("yetkiSil");
+            if (!bgWorker.IsBusy) bgWorker.RunWorkerAsync("kartOku");
         }
 
         private void yetkiSil()
@@ -822,8 +822,8 @@ namespace RenleVia
             else
             {
                 msg = "Bağlantı kurulamadı!\r\n\nCihaz/Kart bağlanıtısını kontrol ediniz!";
-            };
-            if (!bgWorker.IsBusy) bgWorker.RunWorkerAsync((object)"kartOku");
+            }
+            if (!bgWorker.IsBusy) bgWorker.RunWorkerAsync("kartOku");
             alert(msg, msg);
         }
 
