@@ -411,7 +411,7 @@ namespace LorraLin
             return false;
         }
 
-        public bool writeSystemSettings(string lockwin, string longoff, string reboot, string shutdown, int ses, int olay, string rl1_name, string rl1_sure, string rl2_name, string rl2_sure, string rl3_name, string rl3_sure, string rl4_name, string rl4_sure, int mail_start_notify, int mail_shutdown_notify, int use_remote_conn, int remote_by_card, string remote_ip, string remote_user, string remote_pass, int use_proxy, string proxy_web, int close_remote_conn, int send_event_logs, int clear_event_logs, int control_panel_permission, string mail)
+        public bool writeSystemSettings(string lockwin, string logoff, string reboot, string shutdown, int ses, int olay, string rl1_name, string rl1_sure, string rl2_name, string rl2_sure, string rl3_name, string rl3_sure, string rl4_name, string rl4_sure, int mail_start_notify, int mail_shutdown_notify, int use_remote_conn, int remote_by_card, string remote_ip, string remote_user, string remote_pass, int use_proxy, string proxy_web, int close_remote_conn, int send_event_logs, int clear_event_logs, int control_panel_permission, string mail)
         {
             try
             {
@@ -435,7 +435,7 @@ namespace LorraLin
                     conn.Open();
                     sqlcmd.CommandText = sql;
                     sqlcmd.Parameters.AddWithValue("@lockwin", lockwin);
-                    sqlcmd.Parameters.AddWithValue("@logoff", longoff);
+                    sqlcmd.Parameters.AddWithValue("@logoff", logoff);
                     sqlcmd.Parameters.AddWithValue("@reboot", reboot);
                     sqlcmd.Parameters.AddWithValue("@shutdown", shutdown);
                     sqlcmd.Parameters.AddWithValue("@rl1_name", rl1_name);
